@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace App3
+{
+	public class MainPage : ContentPage
+	{
+	}
+}
